@@ -6,6 +6,5 @@ namespace MMDTCLib
     /// Hidden from COM. Only managed subscribers use it, through the provider's ClickIn event.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _TransEvents_ClickInEventHandler([In()] int x, [In()] int y);
 }
