@@ -1,0 +1,90 @@
+namespace Tests
+{
+    using System;
+    using System.Collections.Specialized;
+    using System.Diagnostics;
+    using System.IO;
+    using System.Net;
+    using System.Text;
+    using System.Text.RegularExpressions;
+    using System.Threading;
+
+    /// <summary>
+    /// Serves a web part as the README does (web.sh FOLDER PORT) and talks to its WebForm1.aspx.
+    /// </summary>
+    public class WebHost : IDisposable
+    {
+        public static readonly string RepoRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        private readonly Process process;
+        private readonly string url;
+
+        public WebHost(string folder, int port)
+        {
+            url = "http://127.0.0.1:" + port + "/WebForm1.aspx";
+            process = Start("bash", "web.sh " + folder + " " + port);
+            for (DateTime end = DateTime.Now.AddSeconds(60); ; Thread.Sleep(500))
+            {
+                try
+                {
+                    Get();
+                    return;
+                }
+                catch (WebException)
+                {
+                    if (DateTime.Now > end)
+                    {
+                        throw;
+                    }
+                }
+            }
+        }
+
+        public static Process Start(string program, string arguments)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(program, arguments);
+            info.WorkingDirectory = RepoRoot;
+            info.UseShellExecute = false;
+            return Process.Start(info);
+        }
+
+        public static void Stop(Process process)
+        {
+            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+            process.WaitForExit(10000);
+        }
+
+        public string Get()
+        {
+            using (WebClient client = new WebClient())
+            {
+                return client.DownloadString(url);
+            }
+        }
+
+        /// <summary>
+        /// Posts the form of <paramref name="page"/> back with its hidden fields and the given
+        /// name, value pairs, as a browser does.
+        /// </summary>
+        public string Post(string page, params string[] fields)
+        {
+            NameValueCollection form = new NameValueCollection();
+            foreach (Match hidden in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+            {
+                form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
+            }
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                form[fields[i]] = fields[i + 1];
+            }
+            using (WebClient client = new WebClient())
+            {
+                return Encoding.UTF8.GetString(client.UploadValues(url, form));
+            }
+        }
+
+        public void Dispose()
+        {
+            Stop(process);
+        }
+    }
+}
