@@ -2,12 +2,14 @@
 # Serves an ASP.NET part on 127.0.0.1: fastcgi-mono-server4 runs the pages of FOLDER (its code-behind
 # assembly in FOLDER/bin/) on 127.0.0.1:PORT+10000, and nginx serves them on 127.0.0.1:PORT.
 # Usage: ./web.sh FOLDER PORT      e.g. ./web.sh 002_162/src 8162
-# Stopping the script (Ctrl-C or SIGTERM) stops both servers.
+# Stopping the script (Ctrl-C or SIGTERM) stops both servers. The pages' SqlClient takes its
+# integrated-security credential from the NTLM user file db/ntlm_user.
 if [ $# -ne 2 ]; then echo "usage: $0 FOLDER PORT" >&2; exit 2; fi
 root="$(cd "$1" && pwd)" || exit 2
 port="$2"
 fastcgi_port=$((port + 10000))
 run="$(mktemp -d)"
+export NTLM_USER_FILE="$(cd "$(dirname "$0")" && pwd)/db/ntlm_user"
 
 cat > "$run/nginx.conf" <<CONF
 daemon off;
