@@ -1,9 +1,11 @@
 namespace Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Collections.Specialized;
     using System.Diagnostics;
     using System.IO;
+    using System.Linq;
     using System.Net;
     using System.Text;
     using System.Text.RegularExpressions;
@@ -80,6 +82,21 @@ namespace Tests
             {
                 return Encoding.UTF8.GetString(client.UploadValues(url, form));
             }
+        }
+
+        /// <summary>
+        /// The text of each cell of each row of the table with that id.
+        /// </summary>
+        public static List<string[]> Rows(string page, string tableId)
+        {
+            List<string[]> rows = new List<string[]>();
+            string table = Regex.Match(page, "<table[^>]* id=\"" + tableId + "\"[^>]*>(.*?)</table>", RegexOptions.Singleline).Groups[1].Value;
+            foreach (Match row in Regex.Matches(table, "<tr>(.*?)</tr>", RegexOptions.Singleline))
+            {
+                MatchCollection cells = Regex.Matches(row.Groups[1].Value, "<td[^>]*>(.*?)</td>");
+                rows.Add(cells.Cast<Match>().Select(cell => cell.Groups[1].Value).ToArray());
+            }
+            return rows;
         }
 
         public void Dispose()
