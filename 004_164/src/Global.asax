@@ -1,0 +1,1 @@
+<%@ Application Inherits="_16_4.Global" %>
