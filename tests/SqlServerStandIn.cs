@@ -4,7 +4,6 @@ namespace Tests
     using System.Diagnostics;
     using System.Net;
     using System.Net.Sockets;
-    using System.Threading;
     using Xunit;
 
     /// <summary>
@@ -18,24 +17,13 @@ namespace Tests
         public SqlServerStandIn()
         {
             process = WebHost.Start("dotnet", "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll db/Student.sql");
-            for (DateTime end = DateTime.Now.AddSeconds(60); ; Thread.Sleep(200))
+            WebHost.WaitFor<SocketException>(() =>
             {
-                try
+                using (TcpClient client = new TcpClient())
                 {
-                    using (TcpClient client = new TcpClient())
-                    {
-                        client.Connect(IPAddress.Loopback, 1433);
-                        return;
-                    }
+                    client.Connect(IPAddress.Loopback, 1433);
                 }
-                catch (SocketException)
-                {
-                    if (DateTime.Now > end)
-                    {
-                        throw;
-                    }
-                }
-            }
+            });
         }
 
         public void Dispose()

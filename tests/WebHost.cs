@@ -24,14 +24,23 @@ namespace Tests
         {
             url = "http://127.0.0.1:" + port + "/WebForm1.aspx";
             process = Start("bash", "web.sh " + folder + " " + port);
-            for (DateTime end = DateTime.Now.AddSeconds(60); ; Thread.Sleep(500))
+            WaitFor<WebException>(() => Get());
+        }
+
+        /// <summary>
+        /// Calls <paramref name="probe"/> until it no longer throws <typeparamref name="TException"/>,
+        /// for at most 60 seconds: the time a started server takes to answer.
+        /// </summary>
+        public static void WaitFor<TException>(Action probe) where TException : Exception
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); ; Thread.Sleep(200))
             {
                 try
                 {
-                    Get();
+                    probe();
                     return;
                 }
-                catch (WebException)
+                catch (TException)
                 {
                     if (DateTime.Now > end)
                     {
