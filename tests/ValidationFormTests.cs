@@ -34,7 +34,7 @@ namespace Tests
         public void InvalidFieldsShowTheirValidatorsMessages()
         {
             string page = host.Post(host.Get(), "TextBox1", "", "TextBox2", "Smith", "TextBox3", "101",
-                "TextBox4", "0", "TextBox5", "not-an-email", "Button1", "Submit");
+                "TextBox4", "-2", "TextBox5", "not-an-email", "Button1", "Submit");
             Assert.Contains(">First Name Required</span>", page);
             Assert.Contains(">Out Of Rang</span>", page);
             Assert.Contains(">Compare error</span>", page);

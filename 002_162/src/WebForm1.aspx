@@ -16,7 +16,7 @@
 <br>
 <asp:Label id="Label4" runat="server" />
 <asp:TextBox id="TextBox4" runat="server" />
-<asp:CompareValidator id="CompareValidator1" runat="server" />
+<asp:CompareValidator id="CompareValidator1" runat="server" Type="Double" />
 <br>
 <asp:Label id="Label5" runat="server" />
 <asp:TextBox id="TextBox5" runat="server" />
