@@ -72,5 +72,21 @@ namespace Tests
             Assert.Equal(new[] { "Sara", "Reza", "Nima", "Maryam", "Ali" }, FirstNames(page));
             Assert.Equal(" Found", TextBox1(page));
         }
+
+        [Fact]
+        public void ANameInPlaceOfAnExpressionGivesAMessageNotAServerError()
+        {
+            string page = host.Post(host.Get(), "TextBox1", "Ali", "Button1", "Sort");
+            Assert.Equal("Cannot find column Ali.", TextBox1(page));
+            Assert.DoesNotContain("name=\"Button2\"", page);
+
+            page = host.Post(page, "TextBox1", "Age", "Button1", "Sort");
+            page = host.Post(page, "TextBox1", "Ali", "Button2", "Filter");
+            Assert.Equal("Cannot find column [Ali].", TextBox1(page));
+            Assert.Equal(5, FirstNames(page).Length);
+
+            page = host.Post(page, "TextBox1", "Ali", "Button4", "Search");
+            Assert.Equal("Not Found", TextBox1(page));
+        }
     }
 }

@@ -74,7 +74,16 @@ namespace _16_4
 
 		private void Button1_Click(Object sender, EventArgs e)
 		{
-			dw.Sort = TextBox1.Text.Trim();
+			try
+			{
+				dw.Sort = TextBox1.Text.Trim();
+			}
+			catch (IndexOutOfRangeException ex)
+			{
+				// A sort expression that names no column is shown in place of the box's text.
+				TextBox1.Text = ex.Message;
+				return;
+			}
 			TextBox2.Text = TextBox1.Text.Trim();
 			DataGrid1.DataSource = dw;
 			DataGrid1.DataBind();
@@ -86,7 +95,15 @@ namespace _16_4
 
 		private void Button2_Click(Object sender, EventArgs e)
 		{
-			dw.RowFilter = TextBox1.Text;
+			try
+			{
+				dw.RowFilter = TextBox1.Text;
+			}
+			catch (InvalidExpressionException ex)
+			{
+				// A filter that doesn't parse or evaluate is shown in place of the box's text.
+				TextBox1.Text = ex.Message;
+			}
 			DataGrid1.DataSource = dw;
 			DataGrid1.DataBind();
 		}
@@ -105,7 +122,16 @@ namespace _16_4
 			dw.Sort = TextBox2.Text;
 			DataGrid1.DataSource = dw;
 			DataGrid1.DataBind();
-			int i = dw.Find(TextBox1.Text.Trim());
+			int i;
+			try
+			{
+				i = dw.Find(TextBox1.Text.Trim());
+			}
+			catch (FormatException)
+			{
+				// A value that the sorted column's type can't hold matches no row.
+				i = -1;
+			}
 			if (i != -1)
 			{
 				TextBox1.ForeColor = Color.Blue;
