@@ -87,6 +87,10 @@ namespace Tests
 
             page = host.Post(page, "TextBox1", "Ali", "Button4", "Search");
             Assert.Equal("Not Found", TextBox1(page));
+
+            page = host.Post(page, "TextBox1", "Age, Fname", "Button1", "Sort");
+            page = host.Post(page, "TextBox1", "24", "Button4", "Search");
+            Assert.Equal("Expecting 2 value(s) for the key being indexed, but received 1 value(s).", TextBox1(page));
         }
     }
 }

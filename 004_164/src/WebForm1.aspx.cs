@@ -132,6 +132,12 @@ namespace _16_4
 				// A value that the sorted column's type can't hold matches no row.
 				i = -1;
 			}
+			catch (ArgumentException ex)
+			{
+				// Find takes one value, so a sort on more than one column can't be searched.
+				TextBox1.Text = ex.Message;
+				return;
+			}
 			if (i != -1)
 			{
 				TextBox1.ForeColor = Color.Blue;
