@@ -16,7 +16,7 @@ namespace Tests
     /// </summary>
     public class WebHost : IDisposable
     {
-        public static readonly string RepoRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        public static readonly string RepoRoot = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(WebHost).Assembly.Location), "../../../.."));
         private readonly Process process;
         private readonly string url;
 
