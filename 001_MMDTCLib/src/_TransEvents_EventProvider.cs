@@ -13,30 +13,12 @@ namespace MMDTCLib
         
         private void Init()
         {
-            IConnectionPoint tmp = null;
             // Interface ID of the event interface to connect to; it must match the outgoing
             // interface the component exposes.
-            Guid g = new Guid(new byte[] {
-                        119,
-                        198,
-                        187,
-                        76,
-                        127,
-                        80,
-                        208,
-                        17,
-                        185,
-                        139,
-                        37,
-                        154,
-                        147,
-                        43,
-                        82,
-                        17});
+            Guid g = typeof(_TransEvents).GUID;
             // Callers reach this only when no connection point is held, so the lookup runs on the
             // first subscription after construction or after the last one was removed.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         
